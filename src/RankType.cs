@@ -1,0 +1,10 @@
+namespace obritia.Game
+{
+    /// <summary>
+    /// Kind of ranking, sent as its number; the files name no member, and any number travels
+    /// through.
+    /// </summary>
+    public enum RankType
+    {
+    }
+}
