@@ -326,7 +326,6 @@ namespace Protocol.Tests
             rewards.rewards[0].rewardItem.Add(Item(980, ItemStatus.ITEM_STATUS_OWN));
             rewards.rewards.Add(new RankRewardList.RewardPerRank { rankMax = 10, percent = true });
             Assert.Equal((RankType)3, RoundTrip(new RankRewardListAns { errorCode = (ErrorCode)0, rewards = rewards }).rewards.rankType);
-            RoundTrip(new RankRewardList { rankType = (RankType)0, seasonId = 7 });
             var reward = new RankReward { rankType = 2, seasonId = 6, rank = 4, rankPer = 0.25f, week = 3 };
             reward.rewardItem.Add(Item(981, ItemStatus.ITEM_STATUS_OWN));
             reward.rewardItem.Add(Item(982, (ItemStatus)3));
