@@ -26,9 +26,8 @@ namespace Protocol.Tests
             Assert.Equal(new byte[] { 0x38, 0x00, 0x48, 0x03 }, Write(new ResurrectNoti { gameType = (RoomType)3 }));
 
             // A default other than zero: resurrectLimit (tag 28) defaults to 1000000.
-            var limit = new EnterRoomAns { roomNo = 1, resurrectLimit = 1000000 };
-            Assert.Equal(new byte[] { 0x08, 0x00, 0x10, 0x01 }, Write(limit));
-            Assert.Equal(1000000u, Read<EnterRoomAns>(Write(limit)).resurrectLimit);
+            Assert.Equal(new byte[] { 0x08, 0x00, 0x10, 0x01 }, Write(new EnterRoomAns { roomNo = 1, resurrectLimit = 1000000 }));
+            Assert.Equal(1000000u, Read<EnterRoomAns>(new byte[] { 0x08, 0x00, 0x10, 0x01 }).resurrectLimit);
             Assert.Equal(5u, RoundTrip(new EnterRoomAns { resurrectLimit = 5 }).resurrectLimit);
         }
 
