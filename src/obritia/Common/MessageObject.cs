@@ -29,7 +29,7 @@ namespace obritia.Common
         private uint _curUser;
         private uint _maxUser;
         private ServerItem.State _state;
-        private GameServerType _gameServerType;
+        private GameServerType _gameServerType = GameServerType.GAMESERVER_ALL;
         private uint _udpPort;
         private uint _udpPortCount;
         private string _serverName = "";
@@ -149,8 +149,8 @@ namespace obritia.Common
         }
 
         /// <summary>
-        /// This is optional and its DefaultValue is not the backing field's zero. Which value a
-        /// reader ends up with when the field is absent depends on both, so change them together.
+        /// This is optional and its DefaultValue is not the type's zero, so the backing field starts
+        /// at it and a reader that finds the field absent keeps it. Change the two together.
         /// </summary>
         [DefaultValue(GameServerType.GAMESERVER_ALL)]
         [global::ProtoBuf.ProtoMember(8, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
