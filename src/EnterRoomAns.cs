@@ -73,7 +73,7 @@ namespace obritia.Game {
 		/// member absent keeps whatever the field began with. If the two differ, a sent 1000000
 		/// comes back as the initializer's value.
 		/// </summary>
-		private uint _resurrectLimit = ((uint)(1000000));
+		private uint _resurrectLimit = 1000000;
 		
 		private VillageContext _villageContext;
 		
@@ -996,11 +996,11 @@ namespace obritia.Game {
 			/// each member's DefaultValue, so omitted members decode to the same value that was
 			/// sent.
 			/// </summary>
-			private bool _newRuneCraft = ((bool)(false));
+			private bool _newRuneCraft = false;
 			
 			private readonly System.Collections.Generic.List<string> _newProductCodes = new System.Collections.Generic.List<string>();
 			
-			private bool _dmGuildLadderOpen = ((bool)(false));
+			private bool _dmGuildLadderOpen = false;
 			
 			private uint _dmGuildLadderRestTime;
 			
@@ -1008,9 +1008,9 @@ namespace obritia.Game {
 			/// Initialized to 0f to match DefaultValue(default(float)). A multiplier of exactly 0
 			/// is not written.
 			/// </summary>
-			private float _dmGuildLadderPointMultiplier = ((float)(0f));
+			private float _dmGuildLadderPointMultiplier = 0f;
 			
-			private bool _newCraft = ((bool)(false));
+			private bool _newCraft = false;
 			
 			private uint _mailCount;
 			
@@ -1022,27 +1022,27 @@ namespace obritia.Game {
 			/// Each of the level fields starts at 0, matching its DefaultValue. A level of 0 is
 			/// therefore never on the wire, and an absent level reads back as 0.
 			/// </summary>
-			private uint _craftOpenLevel = ((uint)(0));
+			private uint _craftOpenLevel = 0;
 			
-			private uint _bossRaidOpenLevel = ((uint)(0));
+			private uint _bossRaidOpenLevel = 0;
 
-			private uint _guildCreateLevel = ((uint)(0));
+			private uint _guildCreateLevel = 0;
 
-			private uint _dmAiOpenLevel = ((uint)(0));
+			private uint _dmAiOpenLevel = 0;
 
-			private uint _dmPersonalOpenLevel = ((uint)(0));
+			private uint _dmPersonalOpenLevel = 0;
 
-			private uint _dmGuildOpenLevel = ((uint)(0));
+			private uint _dmGuildOpenLevel = 0;
 
-			private uint _dailyDungeonOpenLevel = ((uint)(0));
+			private uint _dailyDungeonOpenLevel = 0;
 
-			private bool _shopEvent = ((bool)(false));
+			private bool _shopEvent = false;
 
 			private readonly System.Collections.Generic.List<obritia.Common.OpEvent> _opEvents = new System.Collections.Generic.List<obritia.Common.OpEvent>();
 			
-			private uint _heroSkillOpenLevel = ((uint)(0));
+			private uint _heroSkillOpenLevel = 0;
 			
-			private uint _labyrinthOpenLevel = ((uint)(0));
+			private uint _labyrinthOpenLevel = 0;
 
 			private readonly System.Collections.Generic.List<string> _newAvatarCodes = new System.Collections.Generic.List<string>();
 
@@ -1050,7 +1050,7 @@ namespace obritia.Game {
 			
 			private readonly System.Collections.Generic.List<uint> _runeUnequipGold = new System.Collections.Generic.List<uint>();
 			
-			private bool _levelupBless = ((bool)(false));
+			private bool _levelupBless = false;
 			
 			[global::ProtoBuf.ProtoMember(1, IsRequired=false, DataFormat=global::ProtoBuf.DataFormat.Default)]
 			[global::System.ComponentModel.DefaultValue(false)]

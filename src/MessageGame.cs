@@ -35,7 +35,7 @@ namespace obritia.Game
         /// <summary>
         /// A count of 0 is not written. An absent field reads as 0.
         /// </summary>
-        private uint _achivRewardCount = (uint)0;
+        private uint _achivRewardCount = 0;
         [DefaultValue((uint)0)]
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public uint achivRewardCount
@@ -44,7 +44,7 @@ namespace obritia.Game
             set { this._achivRewardCount = value; }
         }
 
-        private uint _missionRewardCount = (uint)0;
+        private uint _missionRewardCount = 0;
         [DefaultValue((uint)0)]
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public uint missionRewardCount
@@ -319,8 +319,8 @@ namespace obritia.Game
         /// <summary>
         /// Also fixed at 4 bytes when sent. A value of 0.0 is omitted.
         /// </summary>
-        private float _rotInterpolTime = (float)0.0f;
-        [DefaultValue((float)0.0f)]
+        private float _rotInterpolTime = 0.0f;
+        [DefaultValue(0.0f)]
         [global::ProtoBuf.ProtoMember(9, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         public float rotInterpolTime
         {
@@ -332,7 +332,7 @@ namespace obritia.Game
         /// Optional here, although the same name is required in BloodSuckChangeHpReq. An absent
         /// value reads as 0.
         /// </summary>
-        private uint _comboIndex = (uint)0;
+        private uint _comboIndex = 0;
         [DefaultValue((uint)0)]
         [global::ProtoBuf.ProtoMember(10, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public uint comboIndex

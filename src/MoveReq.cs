@@ -38,7 +38,7 @@ namespace obritia.Game
         /// Optional with default 0, so senders that never set tick still produce valid messages and
         /// 0 is not written.
         /// </summary>
-        private uint _tick = (uint) 0;
+        private uint _tick = 0;
         [ProtoMember(4, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
         [DefaultValue((uint) 0)]
         public uint tick

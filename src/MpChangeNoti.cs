@@ -45,9 +45,9 @@ namespace obritia.Game
                 set { _mpDelta = value; }
             }
 
-            private bool _critical = (bool) false;
+            private bool _critical = false;
             [ProtoMember(3, IsRequired = false, DataFormat = DataFormat.Default)]
-            [DefaultValue((bool) false)]
+            [DefaultValue(false)]
             public bool critical
             {
                 get { return _critical;}
@@ -69,9 +69,9 @@ namespace obritia.Game
             /// <summary>
             /// Defaults to false and is omitted when false, keeping plain updates small.
             /// </summary>
-            private bool _showEffect = (bool) false;
+            private bool _showEffect = false;
             [ProtoMember(5, IsRequired = false, DataFormat = DataFormat.Default)]
-            [DefaultValue((bool) false)]
+            [DefaultValue(false)]
             public bool showEffect
             {
                 get { return _showEffect;}

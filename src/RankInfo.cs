@@ -57,12 +57,12 @@ namespace obritia.Game
             set { _point = value; }
         }
 
-        private bool _exist = (bool) false;
+        private bool _exist = false;
         /// <summary>
         /// 내 백업데이터가 있는지 여부
         /// </summary>
         [ProtoMember(4, IsRequired = false, DataFormat = DataFormat.Default)]
-        [DefaultValue((bool) false)]
+        [DefaultValue(false)]
         public bool exist
         {
             get { return _exist;}

@@ -32,12 +32,12 @@ namespace obritia.Game
         /// Echoes the request flag, letting the client know whether a null myRank means it was not
         /// asked for.
         /// </summary>
-        private bool _reqMyRank = (bool) false;
+        private bool _reqMyRank = false;
         /// <summary>
         /// 내 순위 정보를 알고 싶었는지 여부 (reqMyRank)
         /// </summary>
         [ProtoMember(3, IsRequired = false, DataFormat = DataFormat.Default)]
-        [DefaultValue((bool) false)]
+        [DefaultValue(false)]
         public bool reqMyRank
         {
             get { return _reqMyRank;}

@@ -9,9 +9,9 @@ namespace obritia.Game
         /// <summary>
         /// Defaults to false, so a request that never sets it asks for the non-guild ranking.
         /// </summary>
-        private bool _isGuild = (bool) false;
+        private bool _isGuild = false;
         [ProtoMember(1, IsRequired = false, DataFormat = DataFormat.Default)]
-        [DefaultValue((bool) false)]
+        [DefaultValue(false)]
         public bool isGuild
         {
             get { return _isGuild;}
@@ -33,7 +33,7 @@ namespace obritia.Game
         /// Optional with default 0, so an unset end cannot be told apart from an explicit 0 on the
         /// wire.
         /// </summary>
-        private uint _endRank = (uint) 0;
+        private uint _endRank = 0;
         [ProtoMember(3, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
         [DefaultValue((uint) 0)]
         public uint endRank
@@ -42,9 +42,9 @@ namespace obritia.Game
             set { _endRank = value; }
         }
 
-        private bool _reqMyRank = (bool) false;
+        private bool _reqMyRank = false;
         [ProtoMember(4, IsRequired = false, DataFormat = DataFormat.Default)]
-        [DefaultValue((bool) false)]
+        [DefaultValue(false)]
         public bool reqMyRank
         {
             get { return _reqMyRank;}

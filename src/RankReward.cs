@@ -15,7 +15,7 @@ namespace obritia.Game
             set { _rankType = value; }
         }
 
-        private uint _seasonId = (uint)0;
+        private uint _seasonId = 0;
         [ProtoMember(2, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
         [DefaultValue((uint)0)]
         public uint seasonId
@@ -59,7 +59,7 @@ namespace obritia.Game
         /// <summary>
         /// Field 6 was added after the reward list; its number, not its position, keeps it apart.
         /// </summary>
-        private uint _week = (uint)0;
+        private uint _week = 0;
         [ProtoMember(6, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
         [DefaultValue((uint)0)]
         public uint week

@@ -21,9 +21,9 @@ namespace obritia.Game
         /// <summary>
         /// Optional and false when unset, so a failed answer may omit it.
         /// </summary>
-        private bool _ready = (bool) false;
+        private bool _ready = false;
         [ProtoMember(2, IsRequired = false, DataFormat = DataFormat.Default)]
-        [DefaultValue((bool) false)]
+        [DefaultValue(false)]
         public bool ready
         {
             get { return _ready;}

@@ -12,7 +12,7 @@ namespace obritia.Game
         /// <summary>
         /// Optional, defaulting to 0; the server must treat 0 as not given.
         /// </summary>
-        private uint _objectId = (uint) 0;
+        private uint _objectId = 0;
         [ProtoMember(1, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
         [DefaultValue((uint) 0)]
         public uint objectId

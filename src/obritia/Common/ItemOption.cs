@@ -45,7 +45,7 @@ namespace obritia.Common
         /// The signed min and max bounds share this encoding, and any negative bound also costs ten
         /// bytes.
         /// </summary>
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         [ProtoMember(4, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
         public int minVal
         {
@@ -54,7 +54,7 @@ namespace obritia.Common
         }
 
         int _maxVal;
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         [ProtoMember(5, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
         public int maxVal
         {

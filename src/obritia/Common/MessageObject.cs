@@ -249,7 +249,7 @@ namespace obritia.Common
         /// The initializer matches the DefaultValue, so a stage number of 0 round-trips without
         /// being written.
         /// </summary>
-        private uint _stageNo = (uint)0;
+        private uint _stageNo = 0;
         [DefaultValue((uint)0)]
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public uint stageNo
@@ -258,7 +258,7 @@ namespace obritia.Common
             set { this._stageNo = value; }
         }
 
-        private uint _section = (uint)0;
+        private uint _section = 0;
         [DefaultValue((uint)0)]
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public uint section
@@ -282,7 +282,7 @@ namespace obritia.Common
         /// <summary>
         /// Zero is skipped on the wire. A reader treats an absent value and 0 the same.
         /// </summary>
-        private uint _endTime = (uint)0;
+        private uint _endTime = 0;
         [DefaultValue((uint)0)]
         [global::ProtoBuf.ProtoMember(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public uint endTime
@@ -366,7 +366,7 @@ namespace obritia.Common
         /// A value of 0 is omitted. A reader cannot distinguish it from a start time that was never
         /// set.
         /// </summary>
-        private uint _startTime = (uint)0;
+        private uint _startTime = 0;
         [DefaultValue((uint)0)]
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public uint startTime
@@ -375,7 +375,7 @@ namespace obritia.Common
             set { this._startTime = value; }
         }
 
-        private uint _endTime = (uint)0;
+        private uint _endTime = 0;
         [DefaultValue((uint)0)]
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public uint endTime
@@ -384,7 +384,7 @@ namespace obritia.Common
             set { this._endTime = value; }
         }
 
-        private uint _eventId = (uint)0;
+        private uint _eventId = 0;
         [DefaultValue((uint)0)]
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public uint eventId
@@ -421,7 +421,7 @@ namespace obritia.Common
             set { this._slotNo = value; }
         }
 
-        private ulong _runeIid = (uint)0f;
+        private ulong _runeIid = 0;
         /// <summary>
         /// Encoded as a 64-bit varint. Zero is omitted, and an absent field leaves the id at 0.
         /// </summary>
@@ -449,7 +449,7 @@ namespace obritia.Common
         /// <summary>
         /// The minimum level and both unlock costs are omitted at 0 and read back as 0.
         /// </summary>
-        private uint _minLevel = (uint)0;
+        private uint _minLevel = 0;
         [DefaultValue((uint)0)]
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public uint minLevel
@@ -458,7 +458,7 @@ namespace obritia.Common
             set { this._minLevel = value; }
         }
 
-        private uint _unlockGoldCost = (uint)0;
+        private uint _unlockGoldCost = 0;
         [DefaultValue((uint)0)]
         [global::ProtoBuf.ProtoMember(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public uint unlockGoldCost
@@ -467,7 +467,7 @@ namespace obritia.Common
             set { this._unlockGoldCost = value; }
         }
 
-        private uint _unlockGemCost = (uint)0;
+        private uint _unlockGemCost = 0;
         [DefaultValue((uint)0)]
         [global::ProtoBuf.ProtoMember(7, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public uint unlockGemCost
@@ -549,7 +549,7 @@ namespace obritia.Common
         /// <summary>
         /// A value of 0 is not sent. An absent field and an explicit 0 look the same to the reader.
         /// </summary>
-        private uint _maxOptionCount = (uint)0;
+        private uint _maxOptionCount = 0;
         [DefaultValue((uint)0)]
         [global::ProtoBuf.ProtoMember(6, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public uint maxOptionCount
@@ -634,7 +634,7 @@ namespace obritia.Common
         /// Required, so it is always written. The 0 initializer only matters for instances that are
         /// built locally and never deserialized.
         /// </summary>
-        private uint _craftSlotNo = (uint)0;
+        private uint _craftSlotNo = 0;
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public uint craftSlotNo
         {
@@ -697,7 +697,7 @@ namespace obritia.Common
         /// <summary>
         /// Both counts are omitted at 0 and read back as 0.
         /// </summary>
-        private uint _pieceCount = (uint)0;
+        private uint _pieceCount = 0;
         [DefaultValue((uint)0)]
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public uint pieceCount
@@ -706,7 +706,7 @@ namespace obritia.Common
             set { this._pieceCount = value; }
         }
 
-        private uint _maxPieceCount = (uint)0;
+        private uint _maxPieceCount = 0;
         [DefaultValue((uint)0)]
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public uint maxPieceCount
